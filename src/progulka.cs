@@ -12,16 +12,17 @@ namespace galsatix
         public progulka()
         {
             InitializeComponent();
-            // MouseMove fires only while the pointer is over the form itself, not over the cat.
+            // The cat follows the pointer over the form and over the cat itself.
             this.MouseMove += new MouseEventHandler(MouseEvent);
+            this.cat.MouseMove += new MouseEventHandler(MouseEvent);
         }
 
         private void MouseEvent(object sender, MouseEventArgs e)
         {
-            // Cursor.Position is in screen coordinates while Location is relative to the form's
-            // client area, so the cat lands offset by the window's own screen position; the 50
-            // lifts it above the pointer.
-            cat.Location = new Point(Cursor.Position.X, Cursor.Position.Y - 50);
+            // Cursor.Position is in screen coordinates, so it is turned into the form's client
+            // coordinates, which Location is in; the 50 lifts the cat above the pointer.
+            Point pointer = PointToClient(Cursor.Position);
+            cat.Location = new Point(pointer.X, pointer.Y - 50);
         }
 
         private void progulka_Paint(object sender, PaintEventArgs e)
